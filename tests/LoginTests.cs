@@ -1,0 +1,31 @@
+using System.Linq;
+using System.Windows.Forms;
+using Pulse_HMS.Forms;
+using Xunit;
+
+namespace Pulse_HMS.Tests
+{
+    public class LoginTests
+    {
+        [Fact]
+        public void WrongPasswordIsRefusedAndRightOneOpensTheMenu()
+        {
+            Ui.Sql("DELETE FROM pulse_hms_db.tblUser WHERE username = 'tlogin'");
+            Ui.Sql("INSERT INTO pulse_hms_db.tblUser (username, password, name) VALUES ('tlogin', 'secret', 'Test Nurse')");
+            frmLogin.user = frmLogin.username = null;
+            frmLogin login = new frmLogin();
+            Ui.Get<TextBox>(login, "txtUsername").Text = "tlogin";
+            Ui.Get<TextBox>(login, "txtPassword").Text = "wrong";
+            Assert.Equal(new[] { "Invalid Username or Password" }, Ui.Modal(() => Ui.Call(login, "btnLogin_Click")));
+            Assert.Null(frmLogin.user);
+
+            Ui.Get<TextBox>(login, "txtPassword").Text = "secret";
+            Ui.Call(login, "btnLogin_Click");
+            Assert.Equal("Test Nurse", frmLogin.user);
+            Assert.Equal("tlogin", frmLogin.username);
+            frmMainMenu menu = Assert.Single(Application.OpenForms.OfType<frmMainMenu>());
+            Assert.Equal("Test Nurse", Ui.Get<Label>(menu, "label2").Text);
+            Ui.CloseAll();
+        }
+    }
+}
