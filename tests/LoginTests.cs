@@ -27,5 +27,31 @@ namespace Pulse_HMS.Tests
             Assert.Equal("Test Nurse", Ui.Get<Label>(menu, "label2").Text);
             Ui.CloseAll();
         }
+
+        [Fact]
+        public void MenuButtonsOpenTheirModules()
+        {
+            frmLogin.user = "Test Nurse";
+            (string button, System.Type screen)[] modules =
+            {
+                ("btnDialysis_Click", typeof(frmDialysis)),
+                ("btnInventory_Click", typeof(Inventory_Forms.frmInventoryMenu)),
+                ("btnReports_Click", typeof(frmReportMaster)),
+            };
+            foreach (var module in modules)
+            {
+                frmMainMenu menu = new frmMainMenu();
+                menu.Show();
+                Ui.Call(menu, module.button);
+                Assert.False(menu.Visible);
+                Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType() == module.screen && f.Visible);
+                Ui.CloseAll();
+            }
+            frmMainMenu billing = new frmMainMenu();
+            Form shown = null;
+            Ui.Modal(() => Ui.Call(billing, "btnBillingReports_Click"), seen: f => shown = f);
+            Assert.IsType<frmBillingReports>(shown);
+            Ui.CloseAll();
+        }
     }
 }

@@ -43,8 +43,9 @@ namespace Pulse_HMS.Tests
         /// <summary>
         /// Runs the action and closes every modal window (message box or dialog) it opens,
         /// answering with the given result; returns the texts the message boxes showed.
+        /// seen, when given, is called with each such window just before it is closed.
         /// </summary>
-        public static List<string> Modal(Action action, DialogResult answer = DialogResult.OK)
+        public static List<string> Modal(Action action, DialogResult answer = DialogResult.OK, Action<Form> seen = null)
         {
             List<string> texts = new List<string>();
             HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -56,6 +57,7 @@ namespace Pulse_HMS.Tests
                     if (before.Contains(form) || !form.Modal)
                         continue;
                     texts.Add(string.Join(" ", Texts(form).Where(t => t != "")));
+                    seen?.Invoke(form);
                     form.DialogResult = answer;
                     form.Close();
                 }

@@ -32,6 +32,10 @@ namespace Pulse_HMS.Forms
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
+            this.btnDialysis = new Bunifu.Framework.UI.BunifuFlatButton();
+            this.btnInventory = new Bunifu.Framework.UI.BunifuFlatButton();
+            this.btnReports = new Bunifu.Framework.UI.BunifuFlatButton();
+            this.btnBillingReports = new Bunifu.Framework.UI.BunifuFlatButton();
             this.btnExit = new Bunifu.Framework.UI.BunifuFlatButton();
             this.panel1.SuspendLayout();
             this.flowLayoutPanel1.SuspendLayout();
@@ -72,6 +76,10 @@ namespace Pulse_HMS.Forms
             // 
             // flowLayoutPanel1
             // 
+            this.flowLayoutPanel1.Controls.Add(this.btnDialysis);
+            this.flowLayoutPanel1.Controls.Add(this.btnInventory);
+            this.flowLayoutPanel1.Controls.Add(this.btnReports);
+            this.flowLayoutPanel1.Controls.Add(this.btnBillingReports);
             this.flowLayoutPanel1.Controls.Add(this.btnExit);
             this.flowLayoutPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 60);
@@ -79,6 +87,90 @@ namespace Pulse_HMS.Forms
             this.flowLayoutPanel1.Padding = new System.Windows.Forms.Padding(20);
             this.flowLayoutPanel1.Size = new System.Drawing.Size(600, 300);
             this.flowLayoutPanel1.TabIndex = 2;
+            // 
+            // btnDialysis
+            // 
+            this.btnDialysis.Activecolor = System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(139)))), ((int)(((byte)(87)))));
+            this.btnDialysis.BackColor = System.Drawing.Color.Teal;
+            this.btnDialysis.BorderRadius = 7;
+            this.btnDialysis.ButtonText = "Dialysis";
+            this.btnDialysis.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnDialysis.DisabledColor = System.Drawing.Color.Gray;
+            this.btnDialysis.Margin = new System.Windows.Forms.Padding(10);
+            this.btnDialysis.Name = "btnDialysis";
+            this.btnDialysis.Normalcolor = System.Drawing.Color.Teal;
+            this.btnDialysis.OnHovercolor = System.Drawing.Color.DarkSlateGray;
+            this.btnDialysis.OnHoverTextColor = System.Drawing.Color.White;
+            this.btnDialysis.Size = new System.Drawing.Size(160, 60);
+            this.btnDialysis.TabIndex = 3;
+            this.btnDialysis.Text = "Dialysis";
+            this.btnDialysis.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnDialysis.Textcolor = System.Drawing.Color.White;
+            this.btnDialysis.TextFont = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnDialysis.Click += new System.EventHandler(this.btnDialysis_Click);
+            // 
+            // btnInventory
+            // 
+            this.btnInventory.Activecolor = System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(139)))), ((int)(((byte)(87)))));
+            this.btnInventory.BackColor = System.Drawing.Color.Teal;
+            this.btnInventory.BorderRadius = 7;
+            this.btnInventory.ButtonText = "Inventory";
+            this.btnInventory.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnInventory.DisabledColor = System.Drawing.Color.Gray;
+            this.btnInventory.Margin = new System.Windows.Forms.Padding(10);
+            this.btnInventory.Name = "btnInventory";
+            this.btnInventory.Normalcolor = System.Drawing.Color.Teal;
+            this.btnInventory.OnHovercolor = System.Drawing.Color.DarkSlateGray;
+            this.btnInventory.OnHoverTextColor = System.Drawing.Color.White;
+            this.btnInventory.Size = new System.Drawing.Size(160, 60);
+            this.btnInventory.TabIndex = 5;
+            this.btnInventory.Text = "Inventory";
+            this.btnInventory.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnInventory.Textcolor = System.Drawing.Color.White;
+            this.btnInventory.TextFont = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnInventory.Click += new System.EventHandler(this.btnInventory_Click);
+            // 
+            // btnReports
+            // 
+            this.btnReports.Activecolor = System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(139)))), ((int)(((byte)(87)))));
+            this.btnReports.BackColor = System.Drawing.Color.Teal;
+            this.btnReports.BorderRadius = 7;
+            this.btnReports.ButtonText = "Reports";
+            this.btnReports.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnReports.DisabledColor = System.Drawing.Color.Gray;
+            this.btnReports.Margin = new System.Windows.Forms.Padding(10);
+            this.btnReports.Name = "btnReports";
+            this.btnReports.Normalcolor = System.Drawing.Color.Teal;
+            this.btnReports.OnHovercolor = System.Drawing.Color.DarkSlateGray;
+            this.btnReports.OnHoverTextColor = System.Drawing.Color.White;
+            this.btnReports.Size = new System.Drawing.Size(160, 60);
+            this.btnReports.TabIndex = 6;
+            this.btnReports.Text = "Reports";
+            this.btnReports.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnReports.Textcolor = System.Drawing.Color.White;
+            this.btnReports.TextFont = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnReports.Click += new System.EventHandler(this.btnReports_Click);
+            // 
+            // btnBillingReports
+            // 
+            this.btnBillingReports.Activecolor = System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(139)))), ((int)(((byte)(87)))));
+            this.btnBillingReports.BackColor = System.Drawing.Color.Teal;
+            this.btnBillingReports.BorderRadius = 7;
+            this.btnBillingReports.ButtonText = "Billing Reports";
+            this.btnBillingReports.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnBillingReports.DisabledColor = System.Drawing.Color.Gray;
+            this.btnBillingReports.Margin = new System.Windows.Forms.Padding(10);
+            this.btnBillingReports.Name = "btnBillingReports";
+            this.btnBillingReports.Normalcolor = System.Drawing.Color.Teal;
+            this.btnBillingReports.OnHovercolor = System.Drawing.Color.DarkSlateGray;
+            this.btnBillingReports.OnHoverTextColor = System.Drawing.Color.White;
+            this.btnBillingReports.Size = new System.Drawing.Size(160, 60);
+            this.btnBillingReports.TabIndex = 7;
+            this.btnBillingReports.Text = "Billing Reports";
+            this.btnBillingReports.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnBillingReports.Textcolor = System.Drawing.Color.White;
+            this.btnBillingReports.TextFont = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnBillingReports.Click += new System.EventHandler(this.btnBillingReports_Click);
             // 
             // btnExit
             // 
@@ -126,6 +218,10 @@ namespace Pulse_HMS.Forms
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+        private Bunifu.Framework.UI.BunifuFlatButton btnDialysis;
+        private Bunifu.Framework.UI.BunifuFlatButton btnInventory;
+        private Bunifu.Framework.UI.BunifuFlatButton btnReports;
+        private Bunifu.Framework.UI.BunifuFlatButton btnBillingReports;
         private Bunifu.Framework.UI.BunifuFlatButton btnExit;
     }
 }

@@ -1,3 +1,4 @@
+using Pulse_HMS.Inventory_Forms;
 using System;
 using System.Windows.Forms;
 
@@ -9,6 +10,34 @@ namespace Pulse_HMS.Forms
         {
             InitializeComponent();
             label2.Text = frmLogin.user;
+        }
+
+        private void btnDialysis_Click(object sender, EventArgs e)
+        {
+            frmDialysis dialysis = new frmDialysis();
+            dialysis.Show();
+            this.Hide();
+        }
+
+        private void btnInventory_Click(object sender, EventArgs e)
+        {
+            frmInventoryMenu inventory = new frmInventoryMenu();
+            inventory.Show();
+            this.Hide();
+        }
+
+        private void btnReports_Click(object sender, EventArgs e)
+        {
+            frmReportMaster reports = new frmReportMaster();
+            reports.Show();
+            this.Hide();
+        }
+
+        /// <summary>A dialog, since the billing reports' Back only hides them.</summary>
+        private void btnBillingReports_Click(object sender, EventArgs e)
+        {
+            frmBillingReports billing = new frmBillingReports();
+            billing.ShowDialog();
         }
 
         private void btnExit_Click(object sender, EventArgs e)

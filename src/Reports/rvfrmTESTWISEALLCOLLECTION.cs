@@ -74,6 +74,8 @@ namespace Pulse_HMS.Reports
                 byte[] buffer1 = this.reportViewer1.LocalReport.Render("Excel", null, out text4, out text5, out text6, out textArray1, out warningArray1);
                 // FileMode.Create overwrites the previous export. If the file is open elsewhere,
                 // opening it throws and the catch shows the message.
+                // Under Mono the path maps to the folder "c:" of the working directory; make sure it exists.
+                Directory.CreateDirectory(Path.GetDirectoryName(@"c:\TestWiseCollection.xls"));
                 FileStream stream1 = new FileStream(@"c:\TestWiseCollection.xls", FileMode.Create);
                 stream1.Write(buffer1, 0, buffer1.Length);
                 stream1.Close();
@@ -98,6 +100,8 @@ namespace Pulse_HMS.Reports
                 byte[] buffer1 = this.reportViewer1.LocalReport.Render("PDF", null, out text4, out text5, out text6, out textArray1, out warningArray1);
                 // Same pattern as the Excel export: it overwrites the fixed path, then opens the
                 // file with the associated viewer.
+                // Under Mono the path maps to the folder "c:" of the working directory; make sure it exists.
+                Directory.CreateDirectory(Path.GetDirectoryName(@"c:\output.pdf"));
                 FileStream stream1 = new FileStream(@"c:\output.pdf", FileMode.Create);
                 stream1.Write(buffer1, 0, buffer1.Length);
                 stream1.Close();
@@ -179,6 +183,9 @@ namespace Pulse_HMS.Reports
                 // "Department" inside the DataSet.
                 this.comboBoxDepartment.ValueMember = "Department.dept_id";
                 this.comboBoxDepartment.DisplayMember = "Department.dept_name";
+                // Mono's lists do not follow the "Department." path into the DataSet: bind its table.
+                this.comboBoxDepartment.DataSource = set1.Tables["Department"];
+                this.comboBoxDepartment.DisplayMember = "dept_name";
             }
             catch (Exception)
             {
@@ -202,6 +209,9 @@ namespace Pulse_HMS.Reports
                 this.comboBox1.DataSource = set1;
                 this.comboBox1.ValueMember = "Department.dept_id";
                 this.comboBox1.DisplayMember = "Department.dept_name";
+                // Mono's lists do not follow the "Department." path into the DataSet: bind its table.
+                this.comboBox1.DataSource = set1.Tables["Department"];
+                this.comboBox1.DisplayMember = "dept_name";
             }
             catch (Exception)
             {
