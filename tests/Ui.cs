@@ -42,9 +42,10 @@ namespace Pulse_HMS.Tests
 
         /// <summary>
         /// Runs the action and closes every modal window (message box or dialog) it opens,
-        /// answering with the given result; returns the texts the message boxes showed.
+        /// answering with the given result (and typing input into its text boxes, if given);
+        /// returns the texts the message boxes showed.
         /// </summary>
-        public static List<string> Modal(Action action, DialogResult answer = DialogResult.OK)
+        public static List<string> Modal(Action action, DialogResult answer = DialogResult.OK, string input = null)
         {
             List<string> texts = new List<string>();
             HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -56,6 +57,8 @@ namespace Pulse_HMS.Tests
                     if (before.Contains(form) || !form.Modal)
                         continue;
                     texts.Add(string.Join(" ", Texts(form).Where(t => t != "")));
+                    foreach (TextBox box in form.Controls.OfType<TextBox>())
+                        box.Text = input ?? box.Text;
                     form.DialogResult = answer;
                     form.Close();
                 }

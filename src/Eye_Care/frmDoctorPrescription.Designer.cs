@@ -281,6 +281,7 @@ namespace Pulse_HMS.Eye_Care
             this.textBox4.TabIndex = 1;
             this.textBox4.Visible = false;
             this.textBox4.TextChanged += new System.EventHandler(this.textBox4_TextChanged);
+            this.textBox4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox1_KeyDown);
             // 
             // bunifuGradientPanel1
             // 

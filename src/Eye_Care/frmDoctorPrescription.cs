@@ -79,14 +79,14 @@ namespace Pulse_HMS.Eye_Care
 
                 MySqlDataAdapter adapter = new MySqlDataAdapter(command);
 
-                // The DataSet and its table are both named "Doctor". Binding to a DataSet needs a
-                // "table.column" member path, so renaming the table in Fill means changing
-                // ValueMember and DisplayMember too.
+                // The DataSet and its table are both named "Doctor". The list binds that table by
+                // name (Mono's list controls do not follow a "table.column" path into a DataSet),
+                // so renaming the table in Fill means changing DataSource too.
                 DataSet ds = new DataSet("Doctor");
                 adapter.Fill(ds, "Doctor");
-                comboBox3.DataSource = ds;
-                comboBox3.ValueMember = "Doctor.Quantity";
-                comboBox3.DisplayMember = "Doctor.Quantity";
+                comboBox3.DataSource = ds.Tables["Doctor"];
+                comboBox3.ValueMember = "Quantity";
+                comboBox3.DisplayMember = "Quantity";
                 con.Close();
                 // Setting DataSource selects the first row. Clearing Text afterwards leaves the
                 // field blank.
@@ -115,9 +115,9 @@ namespace Pulse_HMS.Eye_Care
 
                 DataSet ds = new DataSet("Doctor");
                 adapter.Fill(ds, "Doctor");
-                comboBox5.DataSource = ds;
-                comboBox5.ValueMember = "Doctor.fieldvalue";
-                comboBox5.DisplayMember = "Doctor.fieldvalue";
+                comboBox5.DataSource = ds.Tables["Doctor"];
+                comboBox5.ValueMember = "fieldvalue";
+                comboBox5.DisplayMember = "fieldvalue";
                 con.Close();
                 comboBox5.Text = "";
             }
@@ -142,9 +142,9 @@ namespace Pulse_HMS.Eye_Care
 
                 DataSet ds = new DataSet("Doctor");
                 adapter.Fill(ds, "Doctor");
-                comboBox3.DataSource = ds;
-                comboBox3.ValueMember = "Doctor.fieldvalue";
-                comboBox3.DisplayMember = "Doctor.fieldvalue";
+                comboBox3.DataSource = ds.Tables["Doctor"];
+                comboBox3.ValueMember = "fieldvalue";
+                comboBox3.DisplayMember = "fieldvalue";
                 con.Close();
                 comboBox3.Text = "";
             }
@@ -169,9 +169,9 @@ namespace Pulse_HMS.Eye_Care
 
                 DataSet ds = new DataSet("Doctor");
                 adapter.Fill(ds, "Doctor");
-                comboBox2.DataSource = ds;
-                comboBox2.ValueMember = "Doctor.fieldvalue";
-                comboBox2.DisplayMember = "Doctor.fieldvalue";
+                comboBox2.DataSource = ds.Tables["Doctor"];
+                comboBox2.ValueMember = "fieldvalue";
+                comboBox2.DisplayMember = "fieldvalue";
                 con.Close();
                 comboBox2.Text = "";
                 // SelectedIndex -1 makes sure no row stays selected after the text is cleared.
@@ -198,9 +198,9 @@ namespace Pulse_HMS.Eye_Care
 
                 DataSet ds = new DataSet("Doctor");
                 adapter.Fill(ds, "Doctor");
-                comboBox1.DataSource = ds;
-                comboBox1.ValueMember = "Doctor.drugname";
-                comboBox1.DisplayMember = "Doctor.drugname";
+                comboBox1.DataSource = ds.Tables["Doctor"];
+                comboBox1.ValueMember = "drugname";
+                comboBox1.DisplayMember = "drugname";
                 con.Close();
                 comboBox1.Text = "";
             }
