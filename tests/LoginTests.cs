@@ -35,6 +35,7 @@ namespace Pulse_HMS.Tests
             (string button, System.Type screen)[] modules =
             {
                 ("btnDialysis_Click", typeof(frmDialysis)),
+                ("btnEyeCare_Click", typeof(Eye_Care.frmDoctorHomePage)),
                 ("btnInventory_Click", typeof(Inventory_Forms.frmInventoryMenu)),
                 ("btnReports_Click", typeof(frmReportMaster)),
             };

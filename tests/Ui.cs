@@ -42,10 +42,11 @@ namespace Pulse_HMS.Tests
 
         /// <summary>
         /// Runs the action and closes every modal window (message box or dialog) it opens,
-        /// answering with the given result; returns the texts the message boxes showed.
+        /// answering with the given result (and typing input into its text boxes, if given);
+        /// returns the texts the message boxes showed.
         /// seen, when given, is called with each such window just before it is closed.
         /// </summary>
-        public static List<string> Modal(Action action, DialogResult answer = DialogResult.OK, Action<Form> seen = null)
+        public static List<string> Modal(Action action, DialogResult answer = DialogResult.OK, string input = null, Action<Form> seen = null)
         {
             List<string> texts = new List<string>();
             HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
@@ -58,6 +59,8 @@ namespace Pulse_HMS.Tests
                         continue;
                     texts.Add(string.Join(" ", Texts(form).Where(t => t != "")));
                     seen?.Invoke(form);
+                    foreach (TextBox box in form.Controls.OfType<TextBox>())
+                        box.Text = input ?? box.Text;
                     form.DialogResult = answer;
                     form.Close();
                 }

@@ -33,6 +33,7 @@ namespace Pulse_HMS.Forms
             this.label2 = new System.Windows.Forms.Label();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.btnDialysis = new Bunifu.Framework.UI.BunifuFlatButton();
+            this.btnEyeCare = new Bunifu.Framework.UI.BunifuFlatButton();
             this.btnInventory = new Bunifu.Framework.UI.BunifuFlatButton();
             this.btnReports = new Bunifu.Framework.UI.BunifuFlatButton();
             this.btnBillingReports = new Bunifu.Framework.UI.BunifuFlatButton();
@@ -77,6 +78,7 @@ namespace Pulse_HMS.Forms
             // flowLayoutPanel1
             // 
             this.flowLayoutPanel1.Controls.Add(this.btnDialysis);
+            this.flowLayoutPanel1.Controls.Add(this.btnEyeCare);
             this.flowLayoutPanel1.Controls.Add(this.btnInventory);
             this.flowLayoutPanel1.Controls.Add(this.btnReports);
             this.flowLayoutPanel1.Controls.Add(this.btnBillingReports);
@@ -108,6 +110,27 @@ namespace Pulse_HMS.Forms
             this.btnDialysis.Textcolor = System.Drawing.Color.White;
             this.btnDialysis.TextFont = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnDialysis.Click += new System.EventHandler(this.btnDialysis_Click);
+            // 
+            // btnEyeCare
+            // 
+            this.btnEyeCare.Activecolor = System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(139)))), ((int)(((byte)(87)))));
+            this.btnEyeCare.BackColor = System.Drawing.Color.Teal;
+            this.btnEyeCare.BorderRadius = 7;
+            this.btnEyeCare.ButtonText = "Eye Care";
+            this.btnEyeCare.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnEyeCare.DisabledColor = System.Drawing.Color.Gray;
+            this.btnEyeCare.Margin = new System.Windows.Forms.Padding(10);
+            this.btnEyeCare.Name = "btnEyeCare";
+            this.btnEyeCare.Normalcolor = System.Drawing.Color.Teal;
+            this.btnEyeCare.OnHovercolor = System.Drawing.Color.DarkSlateGray;
+            this.btnEyeCare.OnHoverTextColor = System.Drawing.Color.White;
+            this.btnEyeCare.Size = new System.Drawing.Size(160, 60);
+            this.btnEyeCare.TabIndex = 4;
+            this.btnEyeCare.Text = "Eye Care";
+            this.btnEyeCare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btnEyeCare.Textcolor = System.Drawing.Color.White;
+            this.btnEyeCare.TextFont = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnEyeCare.Click += new System.EventHandler(this.btnEyeCare_Click);
             // 
             // btnInventory
             // 
@@ -219,6 +242,7 @@ namespace Pulse_HMS.Forms
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private Bunifu.Framework.UI.BunifuFlatButton btnDialysis;
+        private Bunifu.Framework.UI.BunifuFlatButton btnEyeCare;
         private Bunifu.Framework.UI.BunifuFlatButton btnInventory;
         private Bunifu.Framework.UI.BunifuFlatButton btnReports;
         private Bunifu.Framework.UI.BunifuFlatButton btnBillingReports;

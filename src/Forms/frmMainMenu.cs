@@ -1,3 +1,4 @@
+using Pulse_HMS.Eye_Care;
 using Pulse_HMS.Inventory_Forms;
 using System;
 using System.Windows.Forms;
@@ -16,6 +17,13 @@ namespace Pulse_HMS.Forms
         {
             frmDialysis dialysis = new frmDialysis();
             dialysis.Show();
+            this.Hide();
+        }
+
+        private void btnEyeCare_Click(object sender, EventArgs e)
+        {
+            frmDoctorHomePage eyeCare = new frmDoctorHomePage();
+            eyeCare.Show();
             this.Hide();
         }
 
