@@ -46,13 +46,5 @@ namespace Pulse_HMS.Forms
             menu.Show();
             this.Hide();
         }
-
-        private void txtPassword_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-            {
-                btnLogin_Click(sender, e);
-            }
-        }
     }
 }
