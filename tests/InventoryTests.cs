@@ -70,7 +70,8 @@ namespace Pulse_HMS.Tests
                 if (expected == "1")
                     Assert.Equal("40|40|0|0", Value("SELECT concat_ws('|', openingbalance1, closingbalance1, receipts, issued) FROM pulse_hms_db.tblInventoryControl WHERE itemname='INV-Snap'"));
                 Ui.Call(Shown<frmInventoryReport>(), "bunifuFlatButton1_Click");
-                Shown<frmReportMaster>();
+                Ui.Call(Shown<frmReportMaster>(), "bunifuFlatButton49_Click");
+                Shown<Reports.rptInventortListItemLevel>();
 
                 frmInventoryMenu menu = new frmInventoryMenu();
                 menu.Show();

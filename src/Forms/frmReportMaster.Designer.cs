@@ -68,6 +68,9 @@ namespace Pulse_HMS.Forms
             this.bunifuFlatButton46 = new Bunifu.Framework.UI.BunifuFlatButton();
             this.bunifuFlatButton47 = new Bunifu.Framework.UI.BunifuFlatButton();
             this.bunifuFlatButton48 = new Bunifu.Framework.UI.BunifuFlatButton();
+            this.bunifuFlatButton49 = new Bunifu.Framework.UI.BunifuFlatButton();
+            this.bunifuFlatButton50 = new Bunifu.Framework.UI.BunifuFlatButton();
+            this.bunifuFlatButton51 = new Bunifu.Framework.UI.BunifuFlatButton();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.panel4.SuspendLayout();
             this.panel8.SuspendLayout();
@@ -1758,6 +1761,9 @@ namespace Pulse_HMS.Forms
             this.panel9.Controls.Add(this.label1);
             this.panel9.Controls.Add(this.bunifuFlatButton47);
             this.panel9.Controls.Add(this.bunifuFlatButton48);
+            this.panel9.Controls.Add(this.bunifuFlatButton49);
+            this.panel9.Controls.Add(this.bunifuFlatButton50);
+            this.panel9.Controls.Add(this.bunifuFlatButton51);
             this.panel9.Location = new System.Drawing.Point(10, 408);
             this.panel9.Name = "panel9";
             this.panel9.Size = new System.Drawing.Size(1082, 84);
@@ -1843,6 +1849,111 @@ namespace Pulse_HMS.Forms
             this.bunifuFlatButton48.TextFont = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.bunifuFlatButton48.Click += new System.EventHandler(this.bunifuFlatButton48_Click);
             // 
+            // bunifuFlatButton49
+            // 
+            this.bunifuFlatButton49.Activecolor = System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(139)))), ((int)(((byte)(87)))));
+            this.bunifuFlatButton49.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.bunifuFlatButton49.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.bunifuFlatButton49.BorderRadius = 7;
+            this.bunifuFlatButton49.ButtonText = "Inventory List Item Level";
+            this.bunifuFlatButton49.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.bunifuFlatButton49.DisabledColor = System.Drawing.Color.Gray;
+            this.bunifuFlatButton49.Iconcolor = System.Drawing.Color.Transparent;
+            this.bunifuFlatButton49.Iconimage = null;
+            this.bunifuFlatButton49.Iconimage_right = null;
+            this.bunifuFlatButton49.Iconimage_right_Selected = null;
+            this.bunifuFlatButton49.Iconimage_Selected = null;
+            this.bunifuFlatButton49.IconMarginLeft = 0;
+            this.bunifuFlatButton49.IconMarginRight = 0;
+            this.bunifuFlatButton49.IconRightVisible = true;
+            this.bunifuFlatButton49.IconRightZoom = 0D;
+            this.bunifuFlatButton49.IconVisible = true;
+            this.bunifuFlatButton49.IconZoom = 90D;
+            this.bunifuFlatButton49.IsTab = false;
+            this.bunifuFlatButton49.Location = new System.Drawing.Point(360, 32);
+            this.bunifuFlatButton49.Name = "bunifuFlatButton49";
+            this.bunifuFlatButton49.Normalcolor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.bunifuFlatButton49.OnHovercolor = System.Drawing.Color.Teal;
+            this.bunifuFlatButton49.OnHoverTextColor = System.Drawing.Color.White;
+            this.bunifuFlatButton49.selected = false;
+            this.bunifuFlatButton49.Size = new System.Drawing.Size(172, 38);
+            this.bunifuFlatButton49.TabIndex = 3;
+            this.bunifuFlatButton49.Text = "Inventory List Item Level";
+            this.bunifuFlatButton49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.bunifuFlatButton49.Textcolor = System.Drawing.Color.White;
+            this.bunifuFlatButton49.TextFont = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bunifuFlatButton49.Click += new System.EventHandler(this.bunifuFlatButton49_Click);
+            // 
+            // bunifuFlatButton50
+            // 
+            this.bunifuFlatButton50.Activecolor = System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(139)))), ((int)(((byte)(87)))));
+            this.bunifuFlatButton50.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.bunifuFlatButton50.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.bunifuFlatButton50.BorderRadius = 7;
+            this.bunifuFlatButton50.ButtonText = "Department Wise Consumption";
+            this.bunifuFlatButton50.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.bunifuFlatButton50.DisabledColor = System.Drawing.Color.Gray;
+            this.bunifuFlatButton50.Iconcolor = System.Drawing.Color.Transparent;
+            this.bunifuFlatButton50.Iconimage = null;
+            this.bunifuFlatButton50.Iconimage_right = null;
+            this.bunifuFlatButton50.Iconimage_right_Selected = null;
+            this.bunifuFlatButton50.Iconimage_Selected = null;
+            this.bunifuFlatButton50.IconMarginLeft = 0;
+            this.bunifuFlatButton50.IconMarginRight = 0;
+            this.bunifuFlatButton50.IconRightVisible = true;
+            this.bunifuFlatButton50.IconRightZoom = 0D;
+            this.bunifuFlatButton50.IconVisible = true;
+            this.bunifuFlatButton50.IconZoom = 90D;
+            this.bunifuFlatButton50.IsTab = false;
+            this.bunifuFlatButton50.Location = new System.Drawing.Point(538, 32);
+            this.bunifuFlatButton50.Name = "bunifuFlatButton50";
+            this.bunifuFlatButton50.Normalcolor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.bunifuFlatButton50.OnHovercolor = System.Drawing.Color.Teal;
+            this.bunifuFlatButton50.OnHoverTextColor = System.Drawing.Color.White;
+            this.bunifuFlatButton50.selected = false;
+            this.bunifuFlatButton50.Size = new System.Drawing.Size(172, 38);
+            this.bunifuFlatButton50.TabIndex = 4;
+            this.bunifuFlatButton50.Text = "Department Wise Consumption";
+            this.bunifuFlatButton50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.bunifuFlatButton50.Textcolor = System.Drawing.Color.White;
+            this.bunifuFlatButton50.TextFont = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bunifuFlatButton50.Click += new System.EventHandler(this.bunifuFlatButton50_Click);
+            // 
+            // bunifuFlatButton51
+            // 
+            this.bunifuFlatButton51.Activecolor = System.Drawing.Color.FromArgb(((int)(((byte)(46)))), ((int)(((byte)(139)))), ((int)(((byte)(87)))));
+            this.bunifuFlatButton51.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.bunifuFlatButton51.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.bunifuFlatButton51.BorderRadius = 7;
+            this.bunifuFlatButton51.ButtonText = "Inventory Receipts";
+            this.bunifuFlatButton51.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.bunifuFlatButton51.DisabledColor = System.Drawing.Color.Gray;
+            this.bunifuFlatButton51.Iconcolor = System.Drawing.Color.Transparent;
+            this.bunifuFlatButton51.Iconimage = null;
+            this.bunifuFlatButton51.Iconimage_right = null;
+            this.bunifuFlatButton51.Iconimage_right_Selected = null;
+            this.bunifuFlatButton51.Iconimage_Selected = null;
+            this.bunifuFlatButton51.IconMarginLeft = 0;
+            this.bunifuFlatButton51.IconMarginRight = 0;
+            this.bunifuFlatButton51.IconRightVisible = true;
+            this.bunifuFlatButton51.IconRightZoom = 0D;
+            this.bunifuFlatButton51.IconVisible = true;
+            this.bunifuFlatButton51.IconZoom = 90D;
+            this.bunifuFlatButton51.IsTab = false;
+            this.bunifuFlatButton51.Location = new System.Drawing.Point(716, 32);
+            this.bunifuFlatButton51.Name = "bunifuFlatButton51";
+            this.bunifuFlatButton51.Normalcolor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.bunifuFlatButton51.OnHovercolor = System.Drawing.Color.Teal;
+            this.bunifuFlatButton51.OnHoverTextColor = System.Drawing.Color.White;
+            this.bunifuFlatButton51.selected = false;
+            this.bunifuFlatButton51.Size = new System.Drawing.Size(172, 38);
+            this.bunifuFlatButton51.TabIndex = 5;
+            this.bunifuFlatButton51.Text = "Inventory Receipts";
+            this.bunifuFlatButton51.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.bunifuFlatButton51.Textcolor = System.Drawing.Color.White;
+            this.bunifuFlatButton51.TextFont = new System.Drawing.Font("Century Gothic", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bunifuFlatButton51.Click += new System.EventHandler(this.bunifuFlatButton51_Click);
+            // 
             // timer1
             // 
             this.timer1.Enabled = true;
@@ -1878,5 +1989,9 @@ namespace Pulse_HMS.Forms
         }
 
         #endregion
+
+        private Bunifu.Framework.UI.BunifuFlatButton bunifuFlatButton49;
+        private Bunifu.Framework.UI.BunifuFlatButton bunifuFlatButton50;
+        private Bunifu.Framework.UI.BunifuFlatButton bunifuFlatButton51;
     }
 }

@@ -464,6 +464,8 @@ namespace Pulse_HMS.Forms
         private void bunifuFlatButton49_Click(object sender, EventArgs e)
         {
             rptInventortListItemLevel inventortListItemLevel = new rptInventortListItemLevel();
+            inventortListItemLevel.Show();
+            this.Hide();
         }
 
         private void bunifuFlatButton45_Click(object sender, EventArgs e)
