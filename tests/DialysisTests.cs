@@ -185,7 +185,7 @@ namespace Pulse_HMS.Tests
             frmInvestigationRecord record = new frmInvestigationRecord();
             Ui.Get<TextBox>(record, "txtPatientId").Text = "DL-5";
             Ui.Call(record, "btnSearch_Click");
-            Assert.Equal(new[] { "CBC", "Urea" }, Rows(record, "dgvTests", "Test").OrderBy(t => t));
+            Assert.Equal(new[] { "CBC", "Urea" }, Rows(record, "dgvProgress", "Test").OrderBy(t => t));
         }
 
         static List<string> Rows(Form form, string grid, params string[] columns)
