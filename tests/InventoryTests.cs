@@ -94,7 +94,9 @@ namespace Pulse_HMS.Tests
         {
             Clean();
             Item("INV-Stock", "50");
-            Ui.Sql("INSERT INTO pulse_hms_db.tblInventoryControl (month, year, itemcode, itemname, issued, receipts, openingbalance1, closingbalance1, unit) VALUES (@0, @1, 'INV-Stock', 'INV-Stock', '0', '0', '50', '50', 'Nos')", Month, Year);
+            Item("INV-Other", "30");
+            // The month starts with no control rows: any there stand aside until the end.
+            Ui.Sql("UPDATE pulse_hms_db.tblInventoryControl SET year='held' WHERE month=@0 AND year=@1", Month, Year);
             int weekRows = Convert.ToInt32(Ui.Sql("SELECT count(id) FROM pulse_hms_db.tblInventoryWeeklyReport WHERE date=@0", ThisMonday));
             if (weekRows > 0)
                 Ui.Sql("INSERT INTO pulse_hms_db.tblInventoryWeeklyReport (date, itemname, openingbalance, closingbalance, issued, receipts) VALUES (@0, 'INV-Stock', '50', '50', '0', '0')", ThisMonday);
@@ -107,22 +109,23 @@ namespace Pulse_HMS.Tests
                 Ui.Get<TextBox>(update, "textBox1").Text = "10";
                 Assert.Equal(new[] { "Select an item and enter a quantity" }, Ui.Modal(() => Ui.Call(update, "bunifuFlatButton2_Click")));
 
-                Action<string, bool> save = (quantity, issue) =>
+                Action<string, string, bool> save = (name, quantity, issue) =>
                 {
-                    Ui.Get<ListView>(update, "listView1").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "INV-Stock").Selected = true;
+                    Ui.Get<ListView>(update, "listView1").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == name).Selected = true;
                     Ui.Get<TextBox>(update, "textBox1").Text = quantity;
                     Ui.Get<RadioButton>(update, issue ? "radioButton2" : "radioButton1").Checked = true;
                     Ui.Call(update, "bunifuFlatButton2_Click");
                 };
-                save("10", false);
-                save("4", true);
+                save("INV-Stock", "10", false);
+                save("INV-Stock", "4", true);
+                save("INV-Other", "5", true);
 
                 Assert.Equal("56", Value("SELECT clossingbalance FROM pulse_hms_db.tblInventoryMaster WHERE itemname='INV-Stock'"));
-                Assert.Equal("50|56|10|4", Value("SELECT concat_ws('|', openingbalance1, closingbalance1, receipts, issued) FROM pulse_hms_db.tblInventoryControl WHERE itemname='INV-Stock'"));
                 Assert.Equal("50|56|10|4", Value("SELECT concat_ws('|', openingbalance, closingbalance, receipts, issued) FROM pulse_hms_db.tblInventoryWeeklyReport WHERE itemname='INV-Stock' AND date=@0", ThisMonday));
                 Assert.Equal("56", Ui.Get<ListView>(update, "listView1").Items.Cast<ListViewItem>().Single(i => i.SubItems[1].Text == "INV-Stock").SubItems[2].Text);
+                string masterRows = Value("SELECT count(id) FROM pulse_hms_db.tblInventoryMaster");
                 if (weekRows == 0)
-                    Assert.Equal(Value("SELECT count(id) FROM pulse_hms_db.tblInventoryMaster"), Value("SELECT count(id) FROM pulse_hms_db.tblInventoryWeeklyReport WHERE date=@0", ThisMonday));
+                    Assert.Equal(masterRows, Value("SELECT count(id) FROM pulse_hms_db.tblInventoryWeeklyReport WHERE date=@0", ThisMonday));
 
                 // Back goes to the bed board when the update was opened from there.
                 frmBedAllocation.inven = "1";
@@ -130,12 +133,23 @@ namespace Pulse_HMS.Tests
                 Shown<frmBedAllocation>();
                 frmBedAllocation.inven = "";
                 Ui.Call(update, "bunifuFlatButton1_Click");
-                Shown<frmInventoryMenu>();
+
+                // The month's snapshot was taken before the first move; the inventory reports then write no more rows.
+                Ui.Call(Shown<frmInventoryMenu>(), "bunifuFlatButton5_Click");
+                Assert.Equal(masterRows, Value("SELECT count(id) FROM pulse_hms_db.tblInventoryControl WHERE month=@0 AND year=@1", Month, Year));
+                Ui.Call(Shown<frmInventoryReport>(), "bunifuFlatButton28_Click");
+                Reports.rptInventoryReportFortheMonth report = Shown<Reports.rptInventoryReportFortheMonth>();
+                Ui.Call(report, "bunifuFlatButton5_Click");
+                Assert.Equal(new[] { "INV-Stock 50 10 4 56", "INV-Other 30 0 5 25" },
+                    ((System.Data.DataTable)Ui.Get<ReportViewer>(report, "reportViewer1").LocalReport.DataSources.Single().Value).Rows.Cast<System.Data.DataRow>()
+                        .Where(r => r["itemname"].ToString().StartsWith("INV-")).Select(r => string.Join(" ", r["itemname"], r["openingbalance1"], r["receipts"], r["issued"], r["closingbalance1"])));
             }
             finally
             {
                 if (weekRows == 0)
                     Ui.Sql("DELETE FROM pulse_hms_db.tblInventoryWeeklyReport WHERE date=@0", ThisMonday);
+                Ui.Sql("DELETE FROM pulse_hms_db.tblInventoryControl WHERE month=@0 AND year=@1", Month, Year);
+                Ui.Sql("UPDATE pulse_hms_db.tblInventoryControl SET year=@1 WHERE month=@0 AND year='held'", Month, Year);
                 Clean();
                 Ui.CloseAll();
             }

@@ -48,10 +48,26 @@ namespace Pulse_HMS.Tests
                 Assert.Contains(Application.OpenForms.Cast<Form>(), f => f.GetType() == module.screen && f.Visible);
                 Ui.CloseAll();
             }
-            frmMainMenu billing = new frmMainMenu();
-            Form shown = null;
-            Ui.Modal(() => Ui.Call(billing, "btnBillingReports_Click"), seen: f => shown = f);
-            Assert.IsType<frmBillingReports>(shown);
+            Ui.CloseAll();
+        }
+
+        [Fact]
+        public void BillingReportsWayBackLeavesTheMenuUsableAndShowsTheSameMenuAgain()
+        {
+            frmMainMenu menu = new frmMainMenu();
+            menu.Show();
+            // Shown as a dialog, the billing menu would be closed here and the test fail rather than wait.
+            Ui.Modal(() => Ui.Call(menu, "btnBillingReports_Click"));
+            frmBillingReports billing = Assert.Single(Application.OpenForms.OfType<frmBillingReports>());
+            Assert.True(billing.Visible);
+            Assert.False(billing.Modal);
+
+            Ui.Call(billing, "bunifuFlatButton1_Click");
+            Assert.False(billing.Visible);
+            Assert.True(menu.Visible && menu.Enabled);
+            Ui.Call(menu, "btnBillingReports_Click");
+            Assert.Same(billing, Assert.Single(Application.OpenForms.OfType<frmBillingReports>()));
+            Assert.True(billing.Visible);
             Ui.CloseAll();
         }
     }

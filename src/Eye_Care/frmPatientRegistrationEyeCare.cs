@@ -392,7 +392,7 @@ namespace Pulse_HMS.Eye_Care
             "Female",
             "Other"});
             this.comboBox1.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.comboBox1.ForeColor = SystemColors.ActiveCaptionText;
+            this.comboBox1.ForeColor = SystemColors.ControlText;
             this.comboBox1.FormattingEnabled = true;
             this.comboBox1.Items.AddRange(new object[] {
             "Mr.",
@@ -412,7 +412,7 @@ namespace Pulse_HMS.Eye_Care
             "Female",
             "Other"});
             this.comboBoxGender.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.comboBoxGender.ForeColor = SystemColors.ActiveCaptionText;
+            this.comboBoxGender.ForeColor = SystemColors.ControlText;
             this.comboBoxGender.FormattingEnabled = true;
             this.comboBoxGender.Items.AddRange(new object[] {
             "Male",
@@ -427,7 +427,7 @@ namespace Pulse_HMS.Eye_Care
             // 
             this.label14.AutoSize = true;
             this.label14.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label14.ForeColor = SystemColors.ActiveCaptionText;
+            this.label14.ForeColor = SystemColors.ControlText;
             this.label14.Location = new Point(150, 150);
             this.label14.Name = "label14";
             this.label14.Size = new Size(41, 21);
@@ -437,7 +437,7 @@ namespace Pulse_HMS.Eye_Care
             // textBoxAddress
             // 
             this.textBoxAddress.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxAddress.ForeColor = SystemColors.ActiveCaptionText;
+            this.textBoxAddress.ForeColor = SystemColors.ControlText;
             this.textBoxAddress.Location = new Point(205, 112);
             this.textBoxAddress.Name = "textBoxAddress";
             this.textBoxAddress.Size = new Size(622, 27);
@@ -446,7 +446,7 @@ namespace Pulse_HMS.Eye_Care
             // textBoxCity
             // 
             this.textBoxCity.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxCity.ForeColor = SystemColors.ActiveCaptionText;
+            this.textBoxCity.ForeColor = SystemColors.ControlText;
             this.textBoxCity.Location = new Point(205, 147);
             this.textBoxCity.Name = "textBoxCity";
             this.textBoxCity.Size = new Size(194, 27);
@@ -456,7 +456,7 @@ namespace Pulse_HMS.Eye_Care
             // textBoxAge
             // 
             this.textBoxAge.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxAge.ForeColor = SystemColors.ActiveCaptionText;
+            this.textBoxAge.ForeColor = SystemColors.ControlText;
             this.textBoxAge.Location = new Point(205, 71);
             this.textBoxAge.Name = "textBoxAge";
             this.textBoxAge.Size = new Size(53, 27);
@@ -544,7 +544,7 @@ namespace Pulse_HMS.Eye_Care
             // textBoxEmail
             // 
             this.textBoxEmail.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxEmail.ForeColor = SystemColors.ActiveCaptionText;
+            this.textBoxEmail.ForeColor = SystemColors.ControlText;
             this.textBoxEmail.Location = new Point(205, 238);
             this.textBoxEmail.Name = "textBoxEmail";
             this.textBoxEmail.Size = new Size(419, 27);
@@ -555,7 +555,7 @@ namespace Pulse_HMS.Eye_Care
             this.textBoxRefDoc.AutoCompleteMode = AutoCompleteMode.Suggest;
             this.textBoxRefDoc.AutoCompleteSource = AutoCompleteSource.CustomSource;
             this.textBoxRefDoc.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxRefDoc.ForeColor = SystemColors.ActiveCaptionText;
+            this.textBoxRefDoc.ForeColor = SystemColors.ControlText;
             this.textBoxRefDoc.Location = new Point(205, 283);
             this.textBoxRefDoc.Name = "textBoxRefDoc";
             this.textBoxRefDoc.Size = new Size(419, 27);
@@ -565,7 +565,7 @@ namespace Pulse_HMS.Eye_Care
             // 
             this.label1.AutoSize = true;
             this.label1.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label1.ForeColor = SystemColors.ActiveCaptionText;
+            this.label1.ForeColor = SystemColors.ControlText;
             this.label1.Location = new Point(638, 76);
             this.label1.Name = "label1";
             this.label1.Size = new Size(107, 21);
@@ -576,7 +576,7 @@ namespace Pulse_HMS.Eye_Care
             // 
             this.label4.AutoSize = true;
             this.label4.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label4.ForeColor = SystemColors.ActiveCaptionText;
+            this.label4.ForeColor = SystemColors.ControlText;
             this.label4.Location = new Point(359, 75);
             this.label4.Name = "label4";
             this.label4.Size = new Size(70, 21);
@@ -586,7 +586,7 @@ namespace Pulse_HMS.Eye_Care
             // textBoxPincode
             // 
             this.textBoxPincode.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxPincode.ForeColor = SystemColors.ActiveCaptionText;
+            this.textBoxPincode.ForeColor = SystemColors.ControlText;
             this.textBoxPincode.Location = new Point(485, 147);
             this.textBoxPincode.Name = "textBoxPincode";
             this.textBoxPincode.Size = new Size(139, 27);
@@ -596,7 +596,7 @@ namespace Pulse_HMS.Eye_Care
             // 
             this.label13.AutoSize = true;
             this.label13.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label13.ForeColor = SystemColors.ActiveCaptionText;
+            this.label13.ForeColor = SystemColors.ControlText;
             this.label13.Location = new Point(100, 286);
             this.label13.Name = "label13";
             this.label13.Size = new Size(99, 21);
@@ -607,7 +607,7 @@ namespace Pulse_HMS.Eye_Care
             // 
             this.label6.AutoSize = true;
             this.label6.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label6.ForeColor = SystemColors.ActiveCaptionText;
+            this.label6.ForeColor = SystemColors.ControlText;
             this.label6.Location = new Point(155, 74);
             this.label6.Name = "label6";
             this.label6.Size = new Size(44, 21);
@@ -618,7 +618,7 @@ namespace Pulse_HMS.Eye_Care
             // 
             this.label5.AutoSize = true;
             this.label5.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label5.ForeColor = SystemColors.ActiveCaptionText;
+            this.label5.ForeColor = SystemColors.ControlText;
             this.label5.Location = new Point(127, 112);
             this.label5.Name = "label5";
             this.label5.Size = new Size(72, 21);
@@ -629,7 +629,7 @@ namespace Pulse_HMS.Eye_Care
             // 
             this.label9.AutoSize = true;
             this.label9.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label9.ForeColor = SystemColors.ActiveCaptionText;
+            this.label9.ForeColor = SystemColors.ControlText;
             this.label9.Location = new Point(125, 241);
             this.label9.Name = "label9";
             this.label9.Size = new Size(73, 21);
@@ -640,7 +640,7 @@ namespace Pulse_HMS.Eye_Care
             // 
             this.label15.AutoSize = true;
             this.label15.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label15.ForeColor = SystemColors.ActiveCaptionText;
+            this.label15.ForeColor = SystemColors.ControlText;
             this.label15.Location = new Point(363, 198);
             this.label15.Name = "label15";
             this.label15.Size = new Size(116, 21);
@@ -654,7 +654,7 @@ namespace Pulse_HMS.Eye_Care
             "Female",
             "Other"});
             this.comboBoxBloodGroup.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.comboBoxBloodGroup.ForeColor = SystemColors.ActiveCaptionText;
+            this.comboBoxBloodGroup.ForeColor = SystemColors.ControlText;
             this.comboBoxBloodGroup.FormattingEnabled = true;
             this.comboBoxBloodGroup.Items.AddRange(new object[] {
             "A +",
@@ -674,7 +674,7 @@ namespace Pulse_HMS.Eye_Care
             // 
             this.label12.AutoSize = true;
             this.label12.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label12.ForeColor = SystemColors.ActiveCaptionText;
+            this.label12.ForeColor = SystemColors.ControlText;
             this.label12.Location = new Point(405, 150);
             this.label12.Name = "label12";
             this.label12.Size = new Size(73, 21);
@@ -685,7 +685,7 @@ namespace Pulse_HMS.Eye_Care
             // 
             this.label2.AutoSize = true;
             this.label2.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label2.ForeColor = SystemColors.ActiveCaptionText;
+            this.label2.ForeColor = SystemColors.ControlText;
             this.label2.Location = new Point(133, 198);
             this.label2.Name = "label2";
             this.label2.Size = new Size(66, 21);
@@ -695,7 +695,7 @@ namespace Pulse_HMS.Eye_Care
             // textBoxMobile
             // 
             this.textBoxMobile.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxMobile.ForeColor = SystemColors.ActiveCaptionText;
+            this.textBoxMobile.ForeColor = SystemColors.ControlText;
             this.textBoxMobile.Location = new Point(205, 195);
             this.textBoxMobile.Name = "textBoxMobile";
             this.textBoxMobile.Size = new Size(139, 27);
@@ -704,7 +704,7 @@ namespace Pulse_HMS.Eye_Care
             // textBoxName
             // 
             this.textBoxName.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxName.ForeColor = SystemColors.ActiveCaptionText;
+            this.textBoxName.ForeColor = SystemColors.ControlText;
             this.textBoxName.Location = new Point(313, 31);
             this.textBoxName.Name = "textBoxName";
             this.textBoxName.Size = new Size(514, 27);
@@ -714,7 +714,7 @@ namespace Pulse_HMS.Eye_Care
             // 
             this.label3.AutoSize = true;
             this.label3.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.label3.ForeColor = SystemColors.ActiveCaptionText;
+            this.label3.ForeColor = SystemColors.ControlText;
             this.label3.Location = new Point(133, 34);
             this.label3.Name = "label3";
             this.label3.Size = new Size(58, 21);
@@ -724,7 +724,7 @@ namespace Pulse_HMS.Eye_Care
             // textBoxAltNo
             // 
             this.textBoxAltNo.Font = new Font("Century Gothic", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxAltNo.ForeColor = SystemColors.ActiveCaptionText;
+            this.textBoxAltNo.ForeColor = SystemColors.ControlText;
             this.textBoxAltNo.Location = new Point(485, 195);
             this.textBoxAltNo.Name = "textBoxAltNo";
             this.textBoxAltNo.Size = new Size(139, 27);

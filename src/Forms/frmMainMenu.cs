@@ -41,11 +41,13 @@ namespace Pulse_HMS.Forms
             this.Hide();
         }
 
-        /// <summary>A dialog, since the billing reports' Back only hides them.</summary>
+        /// <summary>The billing reports' Back only hides them, so their one instance is shown again.</summary>
+        frmBillingReports billing = new frmBillingReports();
+
         private void btnBillingReports_Click(object sender, EventArgs e)
         {
-            frmBillingReports billing = new frmBillingReports();
-            billing.ShowDialog();
+            billing.Show();
+            billing.BringToFront();
         }
 
         private void btnExit_Click(object sender, EventArgs e)

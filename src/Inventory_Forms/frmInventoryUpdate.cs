@@ -62,16 +62,11 @@ namespace Pulse_HMS.Inventory_Forms
             string monday = DateTime.Today.AddDays(-((int)DateTime.Today.DayOfWeek - 1)).ToString("dd-MM-yyyy");
 
             connection = c.openConnection();
-            MySqlCommand cmd = new MySqlCommand("select count(id) from pulse_hms_db.tblInventoryWeeklyReport where date=@date", connection);
-            cmd.Parameters.AddWithValue("@date", monday);
-            if (Convert.ToInt32(cmd.ExecuteScalar()) == 0)
-            {
-                // The week's first save opens the week: one row per master item in master order,
-                // which is the order the weekly report pairs them with the items.
-                cmd = new MySqlCommand("insert into pulse_hms_db.tblInventoryWeeklyReport (date, itemname, openingbalance, closingbalance, issued, receipts) select @date, itemname, clossingbalance, clossingbalance, '0', '0' from pulse_hms_db.tblInventoryMaster order by id", connection);
-                cmd.Parameters.AddWithValue("@date", monday);
-                cmd.ExecuteNonQuery();
-            }
+            // The week's and the month's first save open them from the master before the move:
+            // one row per master item in master order, which is the order the weekly report
+            // pairs them with the items; the month's rows are those the inventory reports write.
+            open("tblInventoryWeeklyReport", "date=@date", "(date, itemname, openingbalance, closingbalance, issued, receipts) select @date, itemname, clossingbalance, clossingbalance, '0', '0'", monday);
+            open("tblInventoryControl", "month=@month AND year=@year", "(month, year, itemcode, itemname, issued, receipts, openingbalance1, closingbalance1, unit) select @month, @year, itemno, itemname, '0', '0', coalesce(nullif(clossingbalance, ''), '0'), coalesce(nullif(clossingbalance, ''), '0'), unit", monday);
             move("tblInventoryMaster", "clossingbalance", null, "itemname=@item", item, monday, qty, change);
             move("tblInventoryControl", "closingbalance1", counter, "itemname=@item AND month=@month AND year=@year", item, monday, qty, change);
             move("tblInventoryWeeklyReport", "closingbalance", counter, "itemname=@item AND date=@date", item, monday, qty, change);
@@ -87,11 +82,7 @@ namespace Pulse_HMS.Inventory_Forms
         void move(string table, string balance, string counter, string where, string item, string monday, double qty, double change)
         {
             string columns = balance + (counter == null ? "" : ", " + counter);
-            MySqlCommand cmd = new MySqlCommand("select id, " + columns + " from pulse_hms_db." + table + " where " + where, connection);
-            cmd.Parameters.AddWithValue("@item", item);
-            cmd.Parameters.AddWithValue("@month", DateTime.Now.Month.ToString());
-            cmd.Parameters.AddWithValue("@year", DateTime.Now.Year.ToString());
-            cmd.Parameters.AddWithValue("@date", monday);
+            MySqlCommand cmd = command("select id, " + columns + " from pulse_hms_db." + table + " where " + where, item, monday);
             DataTable dt = new DataTable();
             new MySqlDataAdapter(cmd).Fill(dt);
             foreach (DataRow row in dt.Rows)
@@ -105,6 +96,30 @@ namespace Pulse_HMS.Inventory_Forms
                 cmd.Parameters.AddWithValue("@id", row[0]);
                 cmd.ExecuteNonQuery();
             }
+        }
+
+        /// <summary>
+        /// Fills the table's rows that the condition picks from the master when there are none.
+        /// </summary>
+        void open(string table, string where, string insert, string monday)
+        {
+            if (Convert.ToInt32(command("select count(id) from pulse_hms_db." + table + " where " + where, null, monday).ExecuteScalar()) == 0)
+            {
+                command("insert into pulse_hms_db." + table + " " + insert + " from pulse_hms_db.tblInventoryMaster order by id", null, monday).ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// A command on the open connection with the item, this month and year, and the week's Monday.
+        /// </summary>
+        MySqlCommand command(string sql, string item, string monday)
+        {
+            MySqlCommand cmd = new MySqlCommand(sql, connection);
+            cmd.Parameters.AddWithValue("@item", item);
+            cmd.Parameters.AddWithValue("@month", DateTime.Now.Month.ToString());
+            cmd.Parameters.AddWithValue("@year", DateTime.Now.Year.ToString());
+            cmd.Parameters.AddWithValue("@date", monday);
+            return cmd;
         }
 
         static double number(object value)

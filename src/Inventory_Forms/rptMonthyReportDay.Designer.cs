@@ -170,7 +170,7 @@ namespace Pulse_HMS.Inventory_Forms
             "Female",
             "Other"});
             this.comboBox2.Font = new System.Drawing.Font("Century Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.comboBox2.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.comboBox2.ForeColor = System.Drawing.SystemColors.ControlText;
             this.comboBox2.FormattingEnabled = true;
             this.comboBox2.Items.AddRange(new object[] {
             "",
@@ -196,7 +196,7 @@ namespace Pulse_HMS.Inventory_Forms
             "Female",
             "Other"});
             this.comboBox3.Font = new System.Drawing.Font("Century Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.comboBox3.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.comboBox3.ForeColor = System.Drawing.SystemColors.ControlText;
             this.comboBox3.FormattingEnabled = true;
             this.comboBox3.Items.AddRange(new object[] {
             "",

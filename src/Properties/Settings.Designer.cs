@@ -15,8 +15,7 @@ namespace Pulse_HMS.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("server=127.0.0.1;port=3306;database=pulse_hms_db;user id=pulse;password=pulse;SslMode=None")]
+        [global::System.Configuration.DefaultSettingValueAttribute("server=127.0.0.1;port=3306;database=pulse_hms_db;user id=pulse;password=pulse;SslMode=None;Allow User Variables=True;Convert Zero Datetime=True")]
         public string pulse_hms_dbConnectionString {
             get {
                 return ((string)(this["pulse_hms_dbConnectionString"]));

@@ -140,7 +140,7 @@ namespace Pulse_HMS.Reports
             // comboBoxDepartment
             // 
             this.comboBoxDepartment.Font = new System.Drawing.Font("Century Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.comboBoxDepartment.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.comboBoxDepartment.ForeColor = System.Drawing.SystemColors.ControlText;
             this.comboBoxDepartment.FormattingEnabled = true;
             this.comboBoxDepartment.Location = new System.Drawing.Point(80, 31);
             this.comboBoxDepartment.Name = "comboBoxDepartment";

@@ -323,7 +323,7 @@ namespace Pulse_HMS.Reports
             this.panel2.Paint += new PaintEventHandler(this.panel2_Paint);
             this.comboBox1.AutoCompleteCustomSource.AddRange(new string[] { "Male", "Female", "Other" });
             this.comboBox1.Font = new Font("Century Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.comboBox1.ForeColor = SystemColors.ActiveCaptionText;
+            this.comboBox1.ForeColor = SystemColors.ControlText;
             this.comboBox1.FormattingEnabled = true;
             this.comboBox1.Items.AddRange(new object[] { "Male", "Female", "Other" });
             this.comboBox1.Location = new Point(80, 0x41);
@@ -340,7 +340,7 @@ namespace Pulse_HMS.Reports
             this.label3.Text = "Department";
             this.comboBoxDepartment.AutoCompleteCustomSource.AddRange(new string[] { "Male", "Female", "Other" });
             this.comboBoxDepartment.Font = new Font("Century Gothic", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.comboBoxDepartment.ForeColor = SystemColors.ActiveCaptionText;
+            this.comboBoxDepartment.ForeColor = SystemColors.ControlText;
             this.comboBoxDepartment.FormattingEnabled = true;
             this.comboBoxDepartment.Items.AddRange(new object[] { "Male", "Female", "Other" });
             this.comboBoxDepartment.Location = new Point(80, 0x1f);
