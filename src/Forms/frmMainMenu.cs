@@ -42,10 +42,11 @@ namespace Pulse_HMS.Forms
         }
 
         /// <summary>The billing reports' Back only hides them, so their one instance is shown again.</summary>
-        frmBillingReports billing = new frmBillingReports();
+        frmBillingReports billing;
 
         private void btnBillingReports_Click(object sender, EventArgs e)
         {
+            billing = billing ?? new frmBillingReports();
             billing.Show();
             billing.BringToFront();
         }
