@@ -264,8 +264,8 @@ namespace Pulse_HMS.Eye_Care
             }
             catch (Exception)
             {
-                reader.Close();
-                con.Close();
+                if (reader != null) reader.Close();
+                if (con != null) con.Close();
             }
         }
 
