@@ -135,6 +135,7 @@ namespace Pulse_HMS.Forms
                     // Closed before the lock query runs; Connector/NET allows only one open reader
                     // per connection.
                     reader.Close();
+                    connection.Close();
 
                     try
                     {
@@ -161,6 +162,7 @@ namespace Pulse_HMS.Forms
                         }
 
                         reader.Close();
+                        connection.Close();
 
                         if (stats == "locked")
                         {
@@ -253,6 +255,7 @@ namespace Pulse_HMS.Forms
                 // Closes the first reader, which is still open when Read() found nothing. Calling
                 // Close on an already closed reader has no effect.
                 reader.Close();
+                connection.Close();
                 try
                 {
                     // Stays null when no locked row exists for this bed.
@@ -274,6 +277,7 @@ namespace Pulse_HMS.Forms
                     }
 
                     reader.Close();
+                    connection.Close();
 
                     // A lock held by the current user opens the detail; a lock held by anyone else
                     // shows the holder's name from the row just read.
@@ -307,6 +311,7 @@ namespace Pulse_HMS.Forms
                     stats = "";
                     MessageBox.Show("Bed is Locked by " + username);
                     reader.Close();
+                    connection.Close();
                 }
             }
 
