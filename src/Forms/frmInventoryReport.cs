@@ -220,6 +220,7 @@ namespace Pulse_HMS.Forms
         /// </summary>
         private void ProceessControl()
         {
+            MySqlTransaction tx = null;
             try
             {
                 // Opened again here because checkControl ran first on the shared field.
@@ -241,8 +242,9 @@ namespace Pulse_HMS.Forms
                 cmd = new MySqlCommand(sql, connection);
                 adp.SelectCommand = cmd;
                 adp.Fill(ds);
-                // Each row is inserted on its own. If an insert throws, the loop ends there and
-                // the rows already written stay in the table.
+                tx = connection.BeginTransaction();
+                // All rows are inserted in one transaction. If an insert throws, the loop ends there and
+                // the rows already written are rolled back.
                 for (i = 0; i <= ds.Tables[0].Rows.Count - 1; i++)
                 {
 
@@ -257,6 +259,7 @@ namespace Pulse_HMS.Forms
 
                     sql = "insert into pulse_hms_db.tblInventoryControl (month, year, itemcode, itemname, issued, receipts,openingbalance1,closingbalance1,unit) values ( @month, @year, @itemcode, @itemname, @issued, @receipts,@openingbalance,@closingbalance,@unit)";
                     cmd = new MySqlCommand(sql, connection);
+                    cmd.Transaction = tx;
 
                     MONTH = System.DateTime.Now.Month.ToString();
                     YEAR = System.DateTime.Now.Year.ToString();
@@ -286,10 +289,15 @@ namespace Pulse_HMS.Forms
 
 
                 }
+                tx.Commit();
             }
             catch(Exception ex)
             {
-
+                if (tx != null)
+                {
+                    try { tx.Rollback(); } catch (Exception) { }
+                }
+                MessageBox.Show(ex.Message);
             }
         }
 
