@@ -169,9 +169,9 @@ namespace Pulse_HMS.Tests
         [Fact]
         public void WeeklyReportShowsEachDaysShiftSumsAndTheWeeksFigures()
         {
-            // The report reads its own dd-MM-yyyy texts back in the current culture, taken to be day-first.
+            // The report's own dd-MM-yyyy texts read as the same days on a month-first machine.
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             Clean();
             Item("INV-Week", "0");
             try

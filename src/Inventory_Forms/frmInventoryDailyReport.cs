@@ -5,6 +5,7 @@ using Pulse_HMS.DataSets;
 using Pulse_HMS.Forms;
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -109,9 +110,9 @@ namespace Pulse_HMS.Inventory_Forms
             Reader2.Close();
 
 
-            // Moves to the next day before the shift 2 query. The text is parsed back with the
-            // current culture.
-            date1 = Convert.ToDateTime(date1).AddDays(1).ToString("dd-MM-yyyy");
+            // Moves to the next day before the shift 2 query. The text is parsed back with its
+            // exact dd-MM-yyyy layout.
+            date1 = DateTime.ParseExact(date1, "dd-MM-yyyy", CultureInfo.InvariantCulture).AddDays(1).ToString("dd-MM-yyyy");
             query2 = "SELECT " +
               "sum(dlitem1)," +
               "sum(dlitem2)," +
@@ -233,11 +234,11 @@ namespace Pulse_HMS.Inventory_Forms
             String date1 = dateTimePicker1.Value.ToString("dd-MM-yyyy");
 
             // Seven date headings from the picked Monday, one day apart. Each step parses the
-            // heading text back with the current culture.
+            // heading text back with its exact dd-MM-yyyy layout.
             for (k = 0; k < 7; k++)
             {
                 listView1.Columns.Add(date1, 100);
-                date1 = Convert.ToDateTime(date1).AddDays(1).ToString("dd-MM-yyyy");
+                date1 = DateTime.ParseExact(date1, "dd-MM-yyyy", CultureInfo.InvariantCulture).AddDays(1).ToString("dd-MM-yyyy");
             }
 
             //build sql
@@ -1186,11 +1187,11 @@ namespace Pulse_HMS.Inventory_Forms
             Reader.Close();
 
 
-            // Convert.ToDateTime parses with the current culture, so the day-first text must read
-            // as day-first there, or the days land in the wrong places. The day is then added on a
+            // The day-first text is parsed with its exact dd-MM-yyyy layout, so the current
+            // culture does not change which day it reads as. The day is then added on a
             // DateTime, so month and year ends roll over, e.g. the last day of a month becomes the
             // 1st of the next.
-            date11 = Convert.ToDateTime(date11).AddDays(1).ToString("dd-MM-yyyy");
+            date11 = DateTime.ParseExact(date11, "dd-MM-yyyy", CultureInfo.InvariantCulture).AddDays(1).ToString("dd-MM-yyyy");
             // Keeps Tuesday's text for the second heading; the three queries below use date11,
             // which holds the same value.
             date2 = date11;
@@ -1389,8 +1390,8 @@ namespace Pulse_HMS.Inventory_Forms
             }
             Reader.Close();
 
-            // Wednesday: the same advance and culture-dependent parse as for Tuesday.
-            date11 = Convert.ToDateTime(date11).AddDays(1).ToString("dd-MM-yyyy");
+            // Wednesday: the same advance and exact parse as for Tuesday.
+            date11 = DateTime.ParseExact(date11, "dd-MM-yyyy", CultureInfo.InvariantCulture).AddDays(1).ToString("dd-MM-yyyy");
             // Keeps Wednesday's text for the third heading before date11 moves again.
             date3 = date11;
             query2 = "SELECT " +
@@ -1590,9 +1591,8 @@ namespace Pulse_HMS.Inventory_Forms
             Reader.Close();
 
 
-            // Thursday. The string is formatted and parsed again on every advance, so the culture
-            // rule applies to each day in turn.
-            date11 = Convert.ToDateTime(date11).AddDays(1).ToString("dd-MM-yyyy");
+            // Thursday. The string is formatted and parsed again on every advance.
+            date11 = DateTime.ParseExact(date11, "dd-MM-yyyy", CultureInfo.InvariantCulture).AddDays(1).ToString("dd-MM-yyyy");
             // Thursday's text becomes the fourth heading.
             date4 = date11;
             query2 = "SELECT " +
@@ -1793,7 +1793,7 @@ namespace Pulse_HMS.Inventory_Forms
 
 
             // Friday, the fifth day from the picked Monday.
-            date11 = Convert.ToDateTime(date11).AddDays(1).ToString("dd-MM-yyyy");
+            date11 = DateTime.ParseExact(date11, "dd-MM-yyyy", CultureInfo.InvariantCulture).AddDays(1).ToString("dd-MM-yyyy");
             // Friday's text becomes the fifth heading.
             date5 = date11;
             query2 = "SELECT " +
@@ -1994,7 +1994,7 @@ namespace Pulse_HMS.Inventory_Forms
 
             // Saturday, the sixth and last day. This matches dateTimePicker2, which the picker
             // handler sets to Monday plus 5.
-            date11 = Convert.ToDateTime(date11).AddDays(1).ToString("dd-MM-yyyy");
+            date11 = DateTime.ParseExact(date11, "dd-MM-yyyy", CultureInfo.InvariantCulture).AddDays(1).ToString("dd-MM-yyyy");
             // Saturday's text becomes the sixth heading.
             date6 = date11;
             query2 = "SELECT " +
