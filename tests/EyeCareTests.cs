@@ -1,7 +1,9 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using MySql.Data.MySqlClient;
 using Pulse_HMS.Eye_Care;
 using Pulse_HMS.Forms;
 using Xunit;
@@ -229,6 +231,7 @@ namespace Pulse_HMS.Tests
             Assert.Equal("PUNE", Ui.Get<TextBox>(form, "textBoxCity").Text);
             Assert.Equal("Mr.", Ui.Get<ComboBox>(form, "comboBox1").Text);
             Assert.Equal("OCT", Ui.Get<ComboBox>(form, "comboBox5").Text);
+            Assert.Equal(ConnectionState.Closed, Ui.Get<MySqlConnection>(form, "connection").State);
             Ui.Call(form, "bunifuFlatButton2_Click");
             Assert.Single(Application.OpenForms.OfType<frmEyeCareDoctorMenu>());
         }
@@ -247,11 +250,19 @@ namespace Pulse_HMS.Tests
             Assert.Equal(1, Count("tblEyeCareBookApointments WHERE id = @0 AND patientname = 'EC Renamed' AND agenew = '41' AND procedu = 'REVIEW' AND gender = 'Male'", booking));
             foreach (string table in new[] { "tblEyeCareAppointment", "tblEyeCareDoctor", "tblEyecareOptometryProcedure" })
                 Assert.Equal(1, Count(table + " WHERE bookingid = @0 AND patientname = 'EC Renamed'", booking));
+            Assert.Equal(ConnectionState.Closed, Ui.Get<MySqlConnection>(form, "connection").State);
+
+            // A service longer than its column fails the copy: the error is shown, nothing is copied.
+            Ui.Get<TextBox>(form, "textBoxName").Text = "EC Long";
+            Ui.Get<ComboBox>(form, "comboBox5").Text = new string('X', 101);
+            Assert.Contains("procedu", Assert.Single(Ui.Modal(() => Ui.Call(form, "bunifuFlatButton6_Click"))));
+            Assert.Equal(0, Count("tblEyeCareBookApointments WHERE patientname = 'EC Long'"));
 
             frmEyeCareDoctorMenu.patientid = "EC-NOBODY";
             Ui.Get<TextBox>(form, "textBoxName").Text = "EC Other";
             Assert.Empty(Ui.Modal(() => Ui.Call(form, "bunifuFlatButton6_Click")));
             Assert.Equal(0, Count("tblEyeCareBookApointments WHERE patientname = 'EC Other'"));
+            Assert.Equal(ConnectionState.Closed, Ui.Get<MySqlConnection>(form, "connection").State);
         }
     }
 }

@@ -94,6 +94,7 @@ namespace Pulse_HMS.Eye_Care
             command.Parameters.AddWithValue("@patientid", patientid);
             int rows = 0;
             rows = command.ExecuteNonQuery();
+            connection.Close();
             if (rows > 0)
             {
                 updateAppointment();
@@ -106,15 +107,17 @@ namespace Pulse_HMS.Eye_Care
         /// </summary>
         private void updateAppointment()
         {
-            // Statements run one at a time on one connection, so a failure part-way keeps the
-            // earlier updates and shows no message; the success message appears only after all
+            // Statements run in one transaction on one connection, so a failure part-way rolls back
+            // the earlier updates and shows the error; the success message appears only after all
             // four have run.
+            MySqlTransaction transaction = null;
             try
             {
                 connection = c.openConnection();
+                transaction = connection.BeginTransaction();
                 string bookingid = frmEyeCareDoctorMenu.id;
                 string query = "update pulse_hms_db.tblEyeCareBookApointments set patientname=@patientname,contactno=@contactno,gender=@gender,procedu=@procedu,agenew=@agenew where id=@id";
-                MySqlCommand command = new MySqlCommand(query, connection);
+                MySqlCommand command = new MySqlCommand(query, connection, transaction);
                 command.Parameters.AddWithValue("@patientname", textBoxName.Text);
                 command.Parameters.AddWithValue("@contactno", textBoxMobile.Text);
                 command.Parameters.AddWithValue("@gender", comboBoxGender.Text);
@@ -124,28 +127,35 @@ namespace Pulse_HMS.Eye_Care
                 int rows = 0;
                 rows = command.ExecuteNonQuery();
                 query = "update pulse_hms_db.tblEyeCareAppointment set patientname=@patientname where bookingid=@bookingid";
-                command = new MySqlCommand(query, connection);
+                command = new MySqlCommand(query, connection, transaction);
                 command.Parameters.AddWithValue("@patientname", textBoxName.Text);
                 command.Parameters.AddWithValue("@bookingid", bookingid);
                 rows = 0;
                 rows = command.ExecuteNonQuery();
                 query = "update pulse_hms_db.tblEyeCareDoctor set patientname=@patientname where bookingid=@bookingid";
-                command = new MySqlCommand(query, connection);
+                command = new MySqlCommand(query, connection, transaction);
                 command.Parameters.AddWithValue("@patientname", textBoxName.Text);
                 command.Parameters.AddWithValue("@bookingid", bookingid);
                 rows = 0;
                 rows = command.ExecuteNonQuery();
                 query = "update pulse_hms_db.tblEyecareOptometryProcedure set patientname=@patientname where bookingid=@bookingid";
-                command = new MySqlCommand(query, connection);
+                command = new MySqlCommand(query, connection, transaction);
                 command.Parameters.AddWithValue("@patientname", textBoxName.Text);
                 command.Parameters.AddWithValue("@bookingid", bookingid);
                 rows = 0;
                 rows = command.ExecuteNonQuery();
+                transaction.Commit();
+                connection.Close();
                 MessageBox.Show("Patient Information Successfully Updated");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                if (transaction != null)
+                {
+                    try { transaction.Rollback(); } catch (Exception) { }
+                }
+                connection.Close();
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
@@ -196,6 +206,7 @@ namespace Pulse_HMS.Eye_Care
                 comboBox5.Text = Convert.ToString(dataReader.GetValue(0));
             }
             dataReader.Close();
+            connection.Close();
         }
 
         /// <summary>
